@@ -218,8 +218,7 @@ namespace Test_Internet
             {
                 arbInfo[iFavourite].betSize = totalWallet - total;
                 arbInfo[iFavourite].strBetSize = arbInfo[iFavourite].betSize.ToString("#0.00");
-                // Uses += so profit adds to whatever value it already holds.
-                profit += (arbInfo[iFavourite].betSize * arbInfo[iFavourite].odds) - totalWallet;
+                profit = (arbInfo[iFavourite].betSize * arbInfo[iFavourite].odds) - totalWallet;
             }
         }
 
@@ -264,7 +263,7 @@ namespace Test_Internet
             {
                 arbInfo[iOutsider].betSize = totalWallet - total;
                 arbInfo[iOutsider].strBetSize = arbInfo[iOutsider].betSize.ToString("#0.00");
-                profit += (arbInfo[iOutsider].betSize * arbInfo[iOutsider].odds) - totalWallet;
+                profit = (arbInfo[iOutsider].betSize * arbInfo[iOutsider].odds) - totalWallet;
             }
         }
 

@@ -40,6 +40,18 @@ namespace Test_Internet.Tests
             Assert.Equal(expected, new ArbCalc().RoundToNearest((decimal)amount, roundValue));
         }
 
+        [Fact]
+        public void FavouriteAndOutsiderProfitIsNotAddedToAnEarlierOne()
+        {
+            var arbCalc = new ArbCalc { totalWallet = 100, arbInfo = new[] { new ArbInfo { odds = 1.5m }, new ArbInfo { odds = 4 } } };
+            arbCalc.GeneralCalcOne();
+            arbCalc.WorkOutEqual();
+            arbCalc.WorkOutFavourite();
+            Assert.Equal(12.5m, arbCalc.profit);
+            arbCalc.WorkOutOutsider();
+            Assert.Equal(33.33m, decimal.Round(arbCalc.profit, 2));
+        }
+
         [Theory]
         // Nearest 10 gives 40 and 10, and 10 at 4.0 loses; nearest 5 pays.
         [InlineData(1.5, 4, 50, 35, 15)]
