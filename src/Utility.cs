@@ -9,7 +9,8 @@ namespace Test_Internet
     {
         /// <summary>
         /// Accepts a plain decimal, or two decimals separated by one backslash or slash, such as
-        /// "5/2". Null is rejected. The catch covers a separator with nothing after it.
+        /// "5/2", the second not 0. Null is rejected. The catch covers a separator with nothing
+        /// after it.
         /// </summary>
         public static bool CheckOddsAreValid(string odds)
         {
@@ -28,7 +29,7 @@ namespace Test_Internet
                     {
                         string[] splitOdds = odds.Split('\\');
                         // Only the first two pieces are checked, so "1/2/3" still passes.
-                        if (decimal.TryParse(splitOdds[0], out decOdds) && decimal.TryParse(splitOdds[1], out decOdds))
+                        if (decimal.TryParse(splitOdds[0], out decOdds) && decimal.TryParse(splitOdds[1], out decOdds) && decOdds != 0)
                         {
                             return true;
                         }
@@ -47,7 +48,7 @@ namespace Test_Internet
                     try
                     {
                         string[] splitOdds = odds.Split('/');
-                        if (decimal.TryParse(splitOdds[0], out decOdds) && decimal.TryParse(splitOdds[1], out decOdds))
+                        if (decimal.TryParse(splitOdds[0], out decOdds) && decimal.TryParse(splitOdds[1], out decOdds) && decOdds != 0)
                         {
                             return true;
                         }
@@ -86,7 +87,7 @@ namespace Test_Internet
                 decimal.TryParse(split[0], out div1);
                 decimal.TryParse(split[1], out div2);
                 // Fractional to decimal: 5/2 gives 2.5 + 1 = 3.5. A part that does not parse reads
-                // as 0, and a 0 divisor throws.
+                // as 0, and a 0 divisor, which CheckOddsAreValid rejects, throws.
                 return ((div1 / div2) + 1);
             }
             else if (odds.Contains("\\"))

@@ -46,6 +46,7 @@ namespace Test_Internet.Tests
 
         [Theory]
         [InlineData("100", "2.1,5/x", "The odds in row 2 are not valid.")]
+        [InlineData("100", "2.1,1/0", "The odds in row 2 are not valid.")]
         [InlineData("lots", "2.1,2.1", "The total to stake is not a number.")]
         public void MistakesAreToldOnTheFormAndNothingIsCalculated(string total, string odds, string message)
         {

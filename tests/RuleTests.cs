@@ -11,6 +11,7 @@ namespace Test_Internet.Tests
         [InlineData("-200", true)]
         [InlineData("5/", false)]
         [InlineData("5\\x", false)]
+        [InlineData("5\\0", false)]
         [InlineData("x", false)]
         [InlineData(null, false)]
         public void CheckOddsAreValidTakesTheThreeForms(string odds, bool valid)
