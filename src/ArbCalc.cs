@@ -75,14 +75,15 @@ namespace Test_Internet
         }
 
         /// <summary>
-        /// Changes totalWallet to the sum of the rounded stakes, even when it returns false. A
-        /// later call therefore scales from the reduced total.
+        /// Changes totalWallet to the sum of the rounded stakes. When it returns false it puts the
+        /// entered total back, so a later call scales from that.
         /// </summary>
         private bool AssignBetSizesAndRounding(int rounding)
         {
             int counter;
             int[] roundedValues = new int[arbInfo.Length];
             decimal total = 0;
+            decimal enteredWallet = totalWallet;
             // Work out what the new lay amounts will be after rounding
             for (counter = 0; counter < arbInfo.Length; counter++)
             {
@@ -113,6 +114,7 @@ namespace Test_Internet
             }
             else
             {
+                totalWallet = enteredWallet;
                 return false;
             }
 
