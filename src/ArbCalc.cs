@@ -25,25 +25,25 @@ namespace Test_Internet
         /// </summary>
         public void GeneralCalcOne()
         {
-            decimal counter = 0;
+            decimal inverseOddsTotal = 0;
             totalAmountBet = 0;
 
             foreach (var item in arbInfo)
             {
-                counter += (1 / item.odds);
+                inverseOddsTotal += (1 / item.odds);
             }
 
-            if (counter == 0)
+            if (inverseOddsTotal == 0)
             {
                 // With no outcomes, roundRatio keeps its previous value.
-                counter = 1;
+                inverseOddsTotal = 1;
             }
             else
             {
-                roundRatio = 1 / counter;
+                roundRatio = 1 / inverseOddsTotal;
             }
 
-            overRound = counter * 100;
+            overRound = inverseOddsTotal * 100;
             strOverRound = overRound.ToString("#0.00");
         }
 
@@ -94,7 +94,7 @@ namespace Test_Internet
             totalWallet = total;
 
             bool result = false;
-            decimal averageOdds;
+            decimal averageReturn;
 
             if (CheckIfCanMakeAProfit(roundedValues) == true)
             {
@@ -103,8 +103,8 @@ namespace Test_Internet
                 {
                     // The average return across outcomes, minus the rounded total, gives the
                     // profit.
-                    averageOdds = arbInfo.Average(ArbInfo => (ArbInfo.betSize * ArbInfo.odds));
-                    profit = averageOdds - totalWallet;
+                    averageReturn = arbInfo.Average(item => (item.betSize * item.odds));
+                    profit = averageReturn - totalWallet;
                     result = true;
                 }
                 catch
