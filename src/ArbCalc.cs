@@ -160,7 +160,7 @@ namespace Test_Internet
             for (counter = 0; counter < betAmounts.Length; counter++)
             {
                 // Each rounded stake times its odds must cover the whole outlay.
-                if (((decimal)betAmounts[counter] * arbInfo[counter].odds) - totalWallet < 0)
+                if ((betAmounts[counter] * arbInfo[counter].odds) - totalWallet < 0)
                 {
                     CanMakeProfit = false;
                 }
@@ -172,9 +172,7 @@ namespace Test_Internet
         public int RoundToNearest(decimal amount, int roundValue)
         {
             // Math.Round uses banker's rounding on the quotient, so 25 to the nearest 10 gives 20.
-            int result = (int)Math.Round(amount / roundValue, 0) * roundValue;
-
-            return result;
+            return (int)Math.Round(amount / roundValue, 0) * roundValue;
         }
 
         /// <summary>
